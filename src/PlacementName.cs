@@ -1,0 +1,5 @@
+public enum PlacementName
+{
+    Video,
+    RewardedVideo
+}
