@@ -24,27 +24,27 @@ public class AnalyticsManager : MonoBehaviour
 
     public void OnProgressGameLocks(string lockName)
     {
-        var newDictionary = new Dictionary<string, object>();
+        var eventData = new Dictionary<string, object>();
         // Reads the current difficulty, so EstadoJuego.estadoJuego must already exist when this is
         // called.
-        newDictionary.Add("mode", EstadoJuego.estadoJuego.dificultad.ToString());
-        newDictionary.Add("lock_name", lockName);
+        eventData.Add("mode", EstadoJuego.estadoJuego.dificultad.ToString());
+        eventData.Add("lock_name", lockName);
 
-        AnalyticsEvent.Custom("ProgressLocks", newDictionary);
+        AnalyticsEvent.Custom("ProgressLocks", eventData);
     }
     public void OnStartGame()
     {
-        var newDictionary = new Dictionary<string, object>();
-        newDictionary.Add("mode", EstadoJuego.estadoJuego.dificultad.ToString());
+        var eventData = new Dictionary<string, object>();
+        eventData.Add("mode", EstadoJuego.estadoJuego.dificultad.ToString());
 
-        AnalyticsEvent.Custom("StartGame", newDictionary);
+        AnalyticsEvent.Custom("StartGame", eventData);
     }
     public void OnGameOver()
     {
-        var newDictionary = new Dictionary<string, object>();
-        newDictionary.Add("mode", EstadoJuego.estadoJuego.dificultad.ToString());
+        var eventData = new Dictionary<string, object>();
+        eventData.Add("mode", EstadoJuego.estadoJuego.dificultad.ToString());
 
-        AnalyticsEvent.Custom("GameOver", newDictionary);
+        AnalyticsEvent.Custom("GameOver", eventData);
     }
     public void OnDayOver()
     {
@@ -52,10 +52,10 @@ public class AnalyticsManager : MonoBehaviour
     }
     public void OnCompleteGame()
     {
-        var newDictionary = new Dictionary<string, object>();
-        newDictionary.Add("mode", EstadoJuego.estadoJuego.dificultad.ToString());
+        var eventData = new Dictionary<string, object>();
+        eventData.Add("mode", EstadoJuego.estadoJuego.dificultad.ToString());
 
-        AnalyticsEvent.Custom("CompleteGame", newDictionary);
+        AnalyticsEvent.Custom("CompleteGame", eventData);
     }
 
     public void OnRemoveAds(Product p)
