@@ -58,10 +58,10 @@ public class AnalyticsManager : MonoBehaviour
         AnalyticsEvent.Custom("CompleteGame", eventData);
     }
 
-    public void OnRemoveAds(Product p)
+    public void OnRemoveAds(Product product)
     {
         // The decimal localized price is narrowed to float for the transaction event.
-        AnalyticsEvent.IAPTransaction("Menu",(float)p.metadata.localizedPrice, "eliminar_publicidad");
+        AnalyticsEvent.IAPTransaction("Menu",(float)product.metadata.localizedPrice, "eliminar_publicidad");
     }
 
     public void OnClickEvilNun(string platform)
